@@ -885,11 +885,10 @@ namespace Ralrolix.SP.Dtos
             public string loseOrder { get; set; }
 
             /// <summary>
-            /// These are the same List&lt;decimal&gt; type as elsewhere, written fully qualified.
             /// idAtta holds ids returned by the attachment upload.
             /// </summary>
-            public System.Collections.Generic.List<decimal> idAtta { get; set; }
-            public System.Collections.Generic.List<decimal> target { get; set; }
+            public List<decimal> idAtta { get; set; }
+            public List<decimal> target { get; set; }
          }
         /// <summary>
         /// 保存拜访信息 请求参数数据模型
