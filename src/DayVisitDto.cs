@@ -896,7 +896,7 @@ namespace Ralrolix.SP.Dtos
         public class SubmitVisitInfoParamModelx
         {
             /// <summary>
-            /// Reduced submit model that carries only the visit id and its stage tasks.
+            /// Reduced submit model that carries only the BU, the stage and its task list.
             /// </summary>
             public decimal idDayVisit { get; set; }
             /// <summary>
@@ -2092,7 +2092,7 @@ namespace Ralrolix.SP.Dtos
             /// </summary>
             public decimal idStage { get; set; }
             /// <summary>
-            /// 债务，占比，备注的List
+            /// 任务，占比，备注的List
             /// </summary>
             public List<TaskDetailsModel> taskDetailsList { get; set; }
 
@@ -2153,7 +2153,7 @@ namespace Ralrolix.SP.Dtos
             /// </summary>
             public decimal idStage { get; set; }
             /// <summary>
-            /// 债务，占比，备注的List
+            /// 任务，占比，备注的List
             /// </summary>
             public List<TaskDetailsModel> taskDetailsList { get; set; }
 
