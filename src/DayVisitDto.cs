@@ -896,7 +896,7 @@ namespace Ralrolix.SP.Dtos
         public class SubmitVisitInfoParamModelx
         {
             /// <summary>
-            /// Reduced submit model that carries only the BU, the stage and its task list.
+            /// Reduced submit model that carries only the visit id and its stage tasks.
             /// </summary>
             public decimal idDayVisit { get; set; }
             /// <summary>
